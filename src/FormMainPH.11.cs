@@ -4,19 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using LastInfo;
 using System.ServiceProcess;
 using DevComponents.DotNetBar;
 using System.Xml.XPath;
-using WHC.OrderWater.Commons;
 using EvteNia;
-using EvteNia.CmdHelper;
-using EvteNia.User_Manager;
-using EvteNia.Devs;
-using EvteNia.Models;
-using EvteNia.Resources;
-using EvteNia.Edition;
-using EvteNia.Models.DI08;
 using System.Security.Cryptography;
 namespace EvteNia
 {

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 
 namespace EvteNia 
 {
+    public delegate void getLongDelegate();
+
 	public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form 
     {
         private void changeBrateBtn7100_Click(object sender, EventArgs e)

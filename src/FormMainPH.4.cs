@@ -8,6 +8,8 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
+        enum Model { M631, M7530 }
+
         #region 长读时显示电流或者零点稳定度
         /// <summary>
         /// 显示电流7530

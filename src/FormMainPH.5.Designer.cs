@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using EvteNia.Lib;
 using DevComponents.DotNetBar;
-using EvteNia.DataBase;
 using System.IO.Ports;
 using System.Drawing;
 

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System;
 using System.Drawing;
 using System.IO.Ports;

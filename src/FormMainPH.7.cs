@@ -2,23 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using EvteNiaDao;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Keyboard;
-using DevComponents.DotNetBar.Ribbon;
-using HslCommunication;
-using HslCommunication.ModBus;
-using EvteNia.AuxiliaryForm;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Core;
 using System.Timers;
 using System.Net.NetworkInformation;
-using HslCommunication.Profinet.LSIS;
-using EvteNiaDao.Util;
-using EVLATIX_DebuggerSystemPro;
-using HslCommunication.SoftBasic;
-using CommonLibary;
 namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form

@@ -2,17 +2,12 @@ namespace EvteNia
 {
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Rendering;
     using DevComponents.Editors;
-    using DevComponents.WinForms.Drawing;
-    using frmCanbus;
     using System;
     using System.Drawing;
     using System.IO.Ports;
     using System.IO.Pipes;
     using System.Windows.Forms;
-    using frmDatabase;
-
     public partial class FormMainPH : Office2007Form
     {
         /// <summary>

@@ -1,0 +1,7 @@
+namespace EvteNia.Lib
+{
+    public class LeafEvent
+    {
+        public delegate void ConnectedHandler(object sender);
+    }
+}
