@@ -1,0 +1,52 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using EvteNia.Lib;
+
+namespace EvteNia
+{
+    public partial class mrCom : Office2007Form
+    {
+        private ButtonX buttonX1;
+        private ButtonX FormClosebtn;
+        private ComboBoxEx cb_port;
+        private ComboBoxEx cb_brate;
+        private LabelX labelX85;
+        private LabelX labelX84;
+
+        public mrCom()
+        {
+            InitializeComponent();
+            cb_port.Items.AddRange(SerialPort.GetPortNames());
+            cb_port.Text = Configuration.GetSeetingValue("ComPort");
+            int brate;
+            if (!int.TryParse(Configuration.GetSeetingValue("ComBaudRate"), out brate) || brate < 0 || brate >= cb_brate.Items.Count)
+                brate = 3;
+            cb_brate.SelectedIndex = brate;
+        }
+
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The baud rate is kept as its list index, the order NetRs232 uses.
+                Configuration.CheckAndWriteSeeting("ComPort", cb_port.Text.Trim());
+                Configuration.CheckAndWriteSeeting("ComBaudRate", cb_brate.SelectedIndex.ToString());
+                Configuration.reFreshConfig();
+
+                MessageBoxExs.Show("Saved successfully！");
+            }
+            catch
+            {
+                MessageBoxExs.Show("Save failed！");
+            }
+        }
+
+        private void FormClosebtn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
