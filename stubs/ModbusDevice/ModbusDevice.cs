@@ -2,6 +2,7 @@
 // register bank answered over Modbus TCP and Modbus RTU, with the module's key rules.
 using System;
 using System.IO;
+using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -17,6 +18,7 @@ namespace ModbusDevice
         public readonly bool[] Discrete = new bool[65536];
         private readonly object bank = new object();
         private TcpListener listener;
+        private SerialPort line;
 
         /// <summary>
         /// Model as hex digits (0x7540), product number, two version words; baud code 6 is 9600.
@@ -150,9 +152,10 @@ namespace ModbusDevice
             return ((IPEndPoint)listener.LocalEndpoint).Port;
         }
 
-        public void StopTcp()
+        public void Stop()
         {
-            listener.Stop();
+            if (listener != null) listener.Stop();
+            if (line != null) line.Close();
         }
 
         private void ServeTcp(TcpClient client)
@@ -201,19 +204,30 @@ namespace ModbusDevice
         /// </summary>
         public void StartRtu(string path)
         {
-            FileStream line = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-            new Thread(() => ServeRtu(line)) { IsBackground = true }.Start();
+            line = new SerialPort(path, 9600) { ReadTimeout = 200 };
+            line.Open();
+            new Thread(ServeRtu) { IsBackground = true }.Start();
         }
 
-        private void ServeRtu(Stream line)
+        private void ServeRtu()
         {
             byte[] buffer = new byte[512];
             int count = 0;
-            while (true)
+            while (line.IsOpen)
             {
-                int n = line.Read(buffer, count, buffer.Length - count);
-                if (n <= 0) return;
-                count += n;
+                try
+                {
+                    count += line.Read(buffer, count, buffer.Length - count);
+                }
+                catch (TimeoutException)
+                {
+                    count = 0;
+                    continue;
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 while (count >= 8)
                 {
                     int length = buffer[1] == 0x0F || buffer[1] == 0x10 ? 9 + buffer[6] : 8;
@@ -237,7 +251,6 @@ namespace ModbusDevice
                         frame[frame.Length - 2] = (byte)replyCrc;
                         frame[frame.Length - 1] = (byte)(replyCrc >> 8);
                         line.Write(frame, 0, frame.Length);
-                        line.Flush();
                     }
                     count -= length;
                     Array.Copy(buffer, length, buffer, 0, count);

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace EvteNia.Tests
+{
+    /// <summary>
+    /// Runs the program's windows on one UI thread with a message loop, answers the message boxes
+    /// they raise (recording their texts) and hands dialogs to the test that waits for them.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Control marshal;
+        private static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        private static readonly List<string> messages = new List<string>();
+        private static readonly List<KeyValuePair<Type, Action<Form>>> dialogs = new List<KeyValuePair<Type, Action<Form>>>();
+        private static readonly HashSet<Form> answered = new HashSet<Form>();
+
+        static Ui()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control created = null;
+            Thread thread = new Thread(() =>
+            {
+                created = new Control();
+                created.CreateControl();
+                System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
+                boxes.Tick += (s, e) => AnswerBoxes();
+                boxes.Start();
+                System.Windows.Forms.Timer windows = new System.Windows.Forms.Timer { Interval = 50 };
+                windows.Tick += (s, e) => HandleDialogs();
+                windows.Start();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            marshal = created;
+        }
+
+        public static T Run<T>(Func<T> work)
+        {
+            return (T)marshal.Invoke(work);
+        }
+
+        public static void Run(Action work)
+        {
+            marshal.Invoke(work);
+        }
+
+        /// <summary>
+        /// The next Yes/No box gets this answer (Yes when none is queued).
+        /// </summary>
+        public static void Answer(params DialogResult[] results)
+        {
+            lock (answers) foreach (DialogResult r in results) answers.Enqueue(r);
+        }
+
+        /// <summary>
+        /// Texts of the message boxes shown since the last call.
+        /// </summary>
+        public static List<string> Messages()
+        {
+            lock (messages)
+            {
+                List<string> shown = new List<string>(messages);
+                messages.Clear();
+                return shown;
+            }
+        }
+
+        /// <summary>
+        /// When a window of type T opens, work runs on it (on the UI thread).
+        /// </summary>
+        public static void OnDialog<T>(Action<T> work) where T : Form
+        {
+            lock (dialogs) dialogs.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => work((T)f)));
+        }
+
+        private static void AnswerBoxes()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.GetType().Name != "MessageBoxForm" || !form.Visible || !answered.Add(form)) continue;
+                string text = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                lock (messages) messages.Add(text);
+                List<Button> buttons = form.Controls.OfType<Button>().ToList();
+                DialogResult answer = DialogResult.Yes;
+                if (buttons.Count > 1) lock (answers) if (answers.Count > 0) answer = answers.Dequeue();
+                Button button = buttons.FirstOrDefault(b => b.DialogResult == answer || b.Text == answer.ToString()) ?? buttons.First();
+                button.PerformClick();
+            }
+        }
+
+        private static bool handling;
+
+        private static void HandleDialogs()
+        {
+            if (handling) return;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                KeyValuePair<Type, Action<Form>> pending;
+                lock (dialogs)
+                {
+                    pending = dialogs.FirstOrDefault(d => d.Key.IsInstanceOfType(form));
+                    if (pending.Key == null || !form.Visible) continue;
+                    dialogs.Remove(pending);
+                }
+                handling = true;
+                try { pending.Value(form); }
+                finally { handling = false; }
+            }
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void SetField(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(owner, value);
+        }
+
+        /// <summary>
+        /// Clicks a button of the window by its field name, as a user does.
+        /// </summary>
+        public static void Click(object owner, string name)
+        {
+            object target = Field<object>(owner, name);
+            Control control = target as Control;
+            if (control == null)
+                control = (Control)target.GetType().GetProperty("Host", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
