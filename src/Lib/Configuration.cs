@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
+using System.Reflection;
 namespace EvteNia.Lib
 {
     public class Configuration
@@ -91,6 +92,9 @@ namespace EvteNia.Lib
             // Makes the next AppSettings read go back to the file, so values saved through
             // OpenExeConfiguration become visible.
             ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection keeps its cached file; dropping that cache has the same effect.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
         }
 
         private static string GetProcessName()

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using ModbusDevice;
 
@@ -36,12 +37,27 @@ namespace EvteNia.Tests
 
         public string Text(string field)
         {
-            return Ui.Run(() => Ui.Field<Control>(Form, field).Text);
+            return Ui.Run(() => Ui.Text(Form, field));
+        }
+
+        public string[] Texts(params string[] fields)
+        {
+            return Ui.Run(() => fields.Select(f => Ui.Text(Form, f)).ToArray());
         }
 
         public void Type(string field, string text)
         {
-            Ui.Run(() => { Ui.Field<Control>(Form, field).Text = text; });
+            Ui.Run(() => Ui.Type(Form, field, text));
+        }
+
+        public bool Checked(string field)
+        {
+            return Ui.Run(() => Ui.Field<DevComponents.DotNetBar.Controls.CheckBoxX>(Form, field).Checked);
+        }
+
+        public void Check(string field, bool value)
+        {
+            Ui.Run(() => { Ui.Field<DevComponents.DotNetBar.Controls.CheckBoxX>(Form, field).Checked = value; });
         }
 
         public void Click(string field)

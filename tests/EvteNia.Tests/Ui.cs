@@ -9,14 +9,13 @@ namespace EvteNia.Tests
 {
     /// <summary>
     /// Runs the program's windows on one UI thread with a message loop, answers the message boxes
-    /// they raise (recording their texts) and hands dialogs to the test that waits for them.
+    /// they raise (recording their texts).
     /// </summary>
     public static class Ui
     {
         private static readonly Control marshal;
         private static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         private static readonly List<string> messages = new List<string>();
-        private static readonly List<KeyValuePair<Type, Action<Form>>> dialogs = new List<KeyValuePair<Type, Action<Form>>>();
         private static readonly HashSet<Form> answered = new HashSet<Form>();
 
         static Ui()
@@ -30,9 +29,6 @@ namespace EvteNia.Tests
                 System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
                 boxes.Tick += (s, e) => AnswerBoxes();
                 boxes.Start();
-                System.Windows.Forms.Timer windows = new System.Windows.Forms.Timer { Interval = 50 };
-                windows.Tick += (s, e) => HandleDialogs();
-                windows.Start();
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true };
@@ -74,11 +70,34 @@ namespace EvteNia.Tests
         }
 
         /// <summary>
-        /// When a window of type T opens, work runs on it (on the UI thread).
+        /// Starts work on the UI thread without waiting, for a click that opens a modal window.
         /// </summary>
-        public static void OnDialog<T>(Action<T> work) where T : Form
+        public static void Post(Action work)
         {
-            lock (dialogs) dialogs.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => work((T)f)));
+            marshal.BeginInvoke(work);
+        }
+
+        /// <summary>
+        /// The open window of type T, once it is shown (10 s at most).
+        /// </summary>
+        public static T WaitForm<T>() where T : Form
+        {
+            T form = null;
+            Until(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            return form;
+        }
+
+        /// <summary>
+        /// Waits until the condition, checked on the UI thread, holds (10 s at most).
+        /// </summary>
+        public static void Until(Func<bool> condition, int seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!Run(condition))
+            {
+                if (DateTime.Now > end) throw new TimeoutException("condition not met in time");
+                Thread.Sleep(50);
+            }
         }
 
         private static void AnswerBoxes()
@@ -96,26 +115,6 @@ namespace EvteNia.Tests
             }
         }
 
-        private static bool handling;
-
-        private static void HandleDialogs()
-        {
-            if (handling) return;
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-            {
-                KeyValuePair<Type, Action<Form>> pending;
-                lock (dialogs)
-                {
-                    pending = dialogs.FirstOrDefault(d => d.Key.IsInstanceOfType(form));
-                    if (pending.Key == null || !form.Visible) continue;
-                    dialogs.Remove(pending);
-                }
-                handling = true;
-                try { pending.Value(form); }
-                finally { handling = false; }
-            }
-        }
-
         public static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
@@ -129,6 +128,21 @@ namespace EvteNia.Tests
         public static void SetField(object owner, string name, object value)
         {
             owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(owner, value);
+        }
+
+        /// <summary>
+        /// Text of a control or tool-bar item by its field name.
+        /// </summary>
+        public static string Text(object owner, string name)
+        {
+            object target = Field<object>(owner, name);
+            return (string)target.GetType().GetProperty("Text").GetValue(target);
+        }
+
+        public static void Type(object owner, string name, string text)
+        {
+            object target = Field<object>(owner, name);
+            target.GetType().GetProperty("Text").SetValue(target, text);
         }
 
         /// <summary>
