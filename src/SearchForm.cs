@@ -18,6 +18,7 @@ namespace EvteNia
         private int Address;
         private int ConnectType;
         private volatile bool isSearching;
+        private Thread searching;
 
         public SearchForm(FormMainPH FormPH, NetRs232 netRs232, NetTCPClient netTCPClient, ReadWriteHelper doHelper, int address, int connectType)
         {
@@ -43,7 +44,8 @@ namespace EvteNia
             isSearching = true;
             lv_devs.Items.Clear();
             searchBtn.Text = "Stop";
-            new Thread(Search) { IsBackground = true }.Start();
+            searching = new Thread(Search) { IsBackground = true };
+            searching.Start();
         }
 
         private void Search()
@@ -102,7 +104,9 @@ namespace EvteNia
 
         private void SearchForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The bus is free again once the request under way has ended.
             isSearching = false;
+            if (searching != null) searching.Join();
         }
 
         private void FormClosebtn_Click(object sender, EventArgs e)

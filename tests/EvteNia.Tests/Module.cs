@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ModbusDevice;
@@ -63,6 +64,22 @@ namespace EvteNia.Tests
         public void Click(string field)
         {
             Ui.Run(() => Ui.Click(Form, field));
+        }
+
+        /// <summary>
+        /// Clicks a button, answers its confirmation, and returns the messages it showed.
+        /// </summary>
+        public List<string> Confirm(string button, DialogResult answer = DialogResult.Yes)
+        {
+            Ui.Messages();
+            Ui.Answer(answer);
+            Click(button);
+            return Ui.Messages();
+        }
+
+        public void Select(string field, int index)
+        {
+            Ui.Run(() => { Ui.Field<ComboBox>(Form, field).SelectedIndex = index; });
         }
 
         /// <summary>
