@@ -49,11 +49,15 @@ namespace EvteNia.Tests
         }
 
         /// <summary>
-        /// The next Yes/No box gets this answer (Yes when none is queued).
+        /// The next Yes/No boxes get these answers (Yes when none is left).
         /// </summary>
         public static void Answer(params DialogResult[] results)
         {
-            lock (answers) foreach (DialogResult r in results) answers.Enqueue(r);
+            lock (answers)
+            {
+                answers.Clear();
+                foreach (DialogResult r in results) answers.Enqueue(r);
+            }
         }
 
         /// <summary>
