@@ -8,7 +8,7 @@ mkdir -p "$here/bin"
 if [ ! -f "$here/bin/ptymodem.so" ] || [ "$here/ptymodem.c" -nt "$here/bin/ptymodem.so" ]; then
     gcc -shared -fPIC -O2 -o "$here/bin/ptymodem.so" "$here/ptymodem.c" -ldl
 fi
-if [ ! -e /dev/ttyUSB9 ] || ! pgrep -f "link=/dev/ttyUSB9" >/dev/null; then
+if [ ! -e /dev/ttyUSB9 ] || [ ! -e /tmp/ttyDEV ]; then
     rm -f /dev/ttyUSB9 /tmp/ttyDEV
     socat pty,raw,echo=0,link=/dev/ttyUSB9 pty,raw,echo=0,link=/tmp/ttyDEV >/dev/null 2>&1 &
     for i in $(seq 50); do [ -e /dev/ttyUSB9 ] && [ -e /tmp/ttyDEV ] && break; sleep 0.1; done
