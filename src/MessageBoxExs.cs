@@ -9,11 +9,6 @@ namespace EvteNia
             return MessageBox.Show(text);
         }
 
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
-        {
-            return MessageBox.Show(text, caption, buttons);
-        }
-
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
         {
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
