@@ -53,7 +53,7 @@ namespace EvteNia
             for (int address = 1; address <= 255 && isSearching; address++)
             {
                 int current = address;
-                ushort[] d = DoHelper.getReadValue((byte)current, 210, 4, 2, ConnectType, false, 1);
+                ushort[] d = DoHelper.getDevInfo(current, ConnectType, false, 1);
                 if (!Post(() => ShowFound(current, d))) return;
             }
             isSearching = false;

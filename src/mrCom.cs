@@ -21,10 +21,7 @@ namespace EvteNia
             InitializeComponent();
             cb_port.Items.AddRange(SerialPort.GetPortNames());
             cb_port.Text = Configuration.GetSeetingValue("ComPort");
-            int brate;
-            if (!int.TryParse(Configuration.GetSeetingValue("ComBaudRate"), out brate) || brate < 0 || brate >= cb_brate.Items.Count)
-                brate = 3;
-            cb_brate.SelectedIndex = brate;
+            cb_brate.SelectedIndex = Units.NetRs232.SavedBaudRate();
         }
 
         private void buttonX1_Click(object sender, EventArgs e)

@@ -20,7 +20,7 @@ namespace EvteNia.Lib
         private byte[] Request(byte unit_id, byte[] pdu, int replyLength, ref string receive)
         {
             byte[] reply = Transact(unit_id, pdu, ref receive);
-            if (reply == null || reply[0] != pdu[0] || (replyLength > 0 && reply.Length != replyLength))
+            if (reply == null || reply[0] != pdu[0] || reply.Length != replyLength)
                 return null;
             return reply;
         }

@@ -91,7 +91,10 @@ namespace EvteNia.Lib
             }
         }
 
-        private static byte[] ReadExactly(NetworkStream stream, int count)
+        /// <summary>
+        /// Reads count bytes; a stream closed on the way throws EndOfStreamException.
+        /// </summary>
+        public static byte[] ReadExactly(Stream stream, int count)
         {
             byte[] data = new byte[count];
             int read = 0;

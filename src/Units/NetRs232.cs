@@ -26,10 +26,18 @@ namespace EvteNia.Units
             int index = string.IsNullOrEmpty(portName) ? -1 : cbPortName.Items.IndexOf(portName);
             if (index < 0 && cbPortName.Items.Count > 0) index = 0;
             cbPortName.SelectedIndex = index;
+            cbBaudRate.SelectedIndex = SavedBaudRate();
+        }
+
+        /// <summary>
+        /// The default baud rate saved by mrCom, as its list index; 9600 when none is saved.
+        /// </summary>
+        internal static int SavedBaudRate()
+        {
             int brate;
-            if (!int.TryParse(Configuration.GetSeetingValue("ComBaudRate"), out brate) || brate < 0 || brate >= cbBaudRate.Items.Count)
+            if (!int.TryParse(Configuration.GetSeetingValue("ComBaudRate"), out brate) || brate < 0 || brate > 8)
                 brate = 3;
-            cbBaudRate.SelectedIndex = brate;
+            return brate;
         }
 
         private void btnConn_Click(object sender, EventArgs e)
@@ -45,15 +53,16 @@ namespace EvteNia.Units
         {
             if (!getConnect())
             {
+                string portName = cbPortName.SelectedIndex < 0 ? "" : cbPortName.Items[cbPortName.SelectedIndex].ToString();
                 try
                 {
-                    serialPort.PortName = cbPortName.Items[cbPortName.SelectedIndex].ToString();
+                    serialPort.PortName = portName;
                     serialPort.BaudRate = Convert.ToInt32(cbBaudRate.Items[cbBaudRate.SelectedIndex].ToString());
                     serialPort.Open();
                 }
                 catch (Exception ex)
                 {
-                    MessageBoxExs.Show(string.Format("Open serial port {0} error, message: {1}", cbPortName.SelectedIndex < 0 ? "" : cbPortName.Items[cbPortName.SelectedIndex].ToString(), ex.Message));
+                    MessageBoxExs.Show(string.Format("Open serial port {0} error, message: {1}", portName, ex.Message));
                 }
             }
             else

@@ -167,8 +167,8 @@ namespace ModbusDevice
                 {
                     while (true)
                     {
-                        byte[] header = ReadExactly(stream, 7);
-                        byte[] pdu = ReadExactly(stream, ((header[4] << 8) | header[5]) - 1);
+                        byte[] header = ModbusMasterTCP.ReadExactly(stream, 7);
+                        byte[] pdu = ModbusMasterTCP.ReadExactly(stream, ((header[4] << 8) | header[5]) - 1);
                         if (header[6] != UnitId) continue;
                         byte[] reply = Answer(pdu);
                         byte[] frame = new byte[7 + reply.Length];
@@ -184,18 +184,6 @@ namespace ModbusDevice
                 {
                 }
             }
-        }
-
-        private static byte[] ReadExactly(Stream stream, int count)
-        {
-            byte[] data = new byte[count];
-            for (int read = 0; read < count;)
-            {
-                int n = stream.Read(data, read, count - read);
-                if (n <= 0) throw new IOException("closed");
-                read += n;
-            }
-            return data;
         }
 
         /// <summary>
