@@ -24,6 +24,7 @@ namespace EvteNia
         /// 当前是否在大数据读写
         /// </summary>
         private bool isLongRead = false;
+        private int longReadRun = 0;
 
         /// <summary>
         /// 版本类型 0 新版本 1 家
@@ -372,6 +373,7 @@ namespace EvteNia
 
         private void addressSearch_Click(object sender, EventArgs e)
         {
+            if (CheckLongRead()) return;
             // The search dialog opens only when the connection check for the current ConnectType
             // passes; it receives the address as it stands when the dialog opens.
             if (DoHelper.checkCennect(ConnectType, true))

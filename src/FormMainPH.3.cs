@@ -803,7 +803,9 @@ namespace EvteNia
         protected void toDoLongRead(Object o)
         {
             Delegate de = (Delegate)o;
-            while (isLongRead)
+            // A newer worker takes over, so one left sleeping by a quick stop and restart ends.
+            int run = Interlocked.Increment(ref longReadRun);
+            while (isLongRead && run == longReadRun)
             {
                 int ms = 1;
                 try

@@ -120,12 +120,10 @@ namespace EvteNia
                         tb_tongdaogc3.Text = valuesUint[3].ToString();
                         break;
                     case 3:
-                        // These boxes get the raw unsigned values, so the same register 0xFFFF
-                        // that ShowLableDC shows as -1 appears here as 65535.
-                        tb7540_tongdaogc0.Text = valuesUint[0].ToString();
-                        tb7540_tongdaogc1.Text = valuesUint[1].ToString();
-                        tb7540_tongdaogc2.Text = valuesUint[2].ToString();
-                        tb7540_tongdaogc3.Text = valuesUint[3].ToString();
+                        tb7540_tongdaogc0.Text = Convert.ToInt16(valuesUint[0].ToString("x2"), 16).ToString();
+                        tb7540_tongdaogc1.Text = Convert.ToInt16(valuesUint[1].ToString("x2"), 16).ToString();
+                        tb7540_tongdaogc2.Text = Convert.ToInt16(valuesUint[2].ToString("x2"), 16).ToString();
+                        tb7540_tongdaogc3.Text = Convert.ToInt16(valuesUint[3].ToString("x2"), 16).ToString();
                         break;
                 }
             }

@@ -478,16 +478,16 @@ namespace EvteNia.Helper
                 switch (DevType)
                 {
                     // For these types each register is read back as a signed 16-bit value: 0xFFFE
-                    // becomes "fffe" and then -2. Types 3 and 7 show the raw unsigned value. Types
+                    // becomes "fffe" and then -2. Type 7 shows the raw unsigned value. Types
                     // 4 and 5, and any unlisted type, leave the boxes as they are.
                     case 0:
+                    case 3:
                     case 6:
                         tb_tongdaogc0.Text = Convert.ToInt16(d[0].ToString("x2"), 16).ToString();
                         tb_tongdaogc1.Text = Convert.ToInt16(d[1].ToString("x2"), 16).ToString();
                         tb_tongdaogc2.Text = Convert.ToInt16(d[2].ToString("x2"), 16).ToString();
                         tb_tongdaogc3.Text = Convert.ToInt16(d[3].ToString("x2"), 16).ToString();
                         break;
-                    case 3:
                     case 7:
                         tb_tongdaogc0.Text = d[0].ToString();
                         tb_tongdaogc1.Text = d[1].ToString();

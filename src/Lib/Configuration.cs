@@ -120,6 +120,7 @@ namespace EvteNia.Lib
                     addSetting(ProcessName + ".exe", key, value.ToString());
                 else
                     updateSeeting(ProcessName + ".exe", key, value.ToString());
+                reFreshConfig();
             }
             catch (Exception ex)
             {

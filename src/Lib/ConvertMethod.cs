@@ -165,9 +165,7 @@ namespace EvteNia.Lib
             {
                 long remainder; //余数 
                 var1 = Math.DivRem(var1, 256, out remainder);
-                // This overload appends instead of prepending, so the low byte comes first: 300L
-                // gives "2C 01".
-                str16 += $" {Strings.Right("00" + Convert.ToString(remainder, 16), 2).ToUpper()}";
+                str16 = str16.Insert(0, $" {Strings.Right("00" + Convert.ToString(remainder, 16), 2).ToUpper()}");
             }
 
             return str16.Trim();
@@ -819,7 +817,7 @@ namespace EvteNia.Lib
 
             for (int j = 0; j < retCount; j++)
             {
-                retList.Add(input.Substring(j * count, count));
+                retList.Add(input.Substring(j * count, Math.Min(count, input.Length - j * count)));
             }
 
             for (int j = 0; j < retList.Count; j++)

@@ -67,13 +67,13 @@ namespace EvteNia.Model
                 // and "10V" with "10000".
                 dev7540TypeTb.Rows.Add(new object[] { "07","4～20mA","4mA","20mA", "4000", "20000" });
                 dev7540TypeTb.Rows.Add(new object[] { "08", "0～10V", "0V", "10V","0","10000" });
-                dev7540TypeTb.Rows.Add(new object[] { "09", "0～5V", "0V", "10V","0","10000" });
-                dev7540TypeTb.Rows.Add(new object[] { "0A", "0～1V", "0V", "10V", "0", "10000" });
+                dev7540TypeTb.Rows.Add(new object[] { "09", "0～5V", "0V", "5V","0","5000" });
+                dev7540TypeTb.Rows.Add(new object[] { "0A", "0～1V", "0V", "1V", "0", "1000" });
                 dev7540TypeTb.Rows.Add(new object[] { "0B", "0～500mV", "0V", "500mV", "0", "500" });
                 dev7540TypeTb.Rows.Add(new object[] { "0C", "0～150mV", "0V", "150mV", "0", "150" });
-                dev7540TypeTb.Rows.Add(new object[] { "0D", "-20mA～20mA", "4mA", "20mA", "4000", "20000" });
-                dev7540TypeTb.Rows.Add(new object[] { "0E", "0～20mA",   "4mA", "20mA", "4000", "20000" });
-                dev7540TypeTb.Rows.Add(new object[] { "0F", "-10V～10V", "0V", "10V", "0", "10000" });
+                dev7540TypeTb.Rows.Add(new object[] { "0D", "-20mA～20mA", "-20mA", "20mA", "-20000", "20000" });
+                dev7540TypeTb.Rows.Add(new object[] { "0E", "0～20mA",   "0mA", "20mA", "0", "20000" });
+                dev7540TypeTb.Rows.Add(new object[] { "0F", "-10V～10V", "-10V", "10V", "-10000", "10000" });
             }
         }
         /// <summary>

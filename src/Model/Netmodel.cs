@@ -78,6 +78,8 @@ namespace EvteNia.Model
                     netStream.Close();
                     _NetWork.Close();
                 }
+                else if (_NetWork != null)
+                    _NetWork.Close();
             }
             catch (Exception ex)
             {
@@ -160,6 +162,10 @@ namespace EvteNia.Units
             catch
             {
                 return false;
+            }
+            finally
+            {
+                ping.Dispose();
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using EvteNia.Helper;
+using EvteNia.Lib;
 using EvteNia.Model;
 using Xunit;
 
@@ -17,6 +18,14 @@ namespace EvteNia.Tests
             Assert.Equal(65538, DoHex.getInt32(new ushort[] { 1, 2 }, 0));
             Assert.Equal(-2, DoHex.getInt32(new ushort[] { 0xFFFF, 0xFFFE }, 0));
             Assert.Equal(0xFFF1, DoHex.getByteByInt16(-15));
+        }
+
+        [Fact]
+        public void ConvertMethod_HexIsHighByteFirstAndSplitKeepsTheShortTail()
+        {
+            Assert.Equal("01 2C", ConvertMethod.ToHex(300L));
+            Assert.Equal(ConvertMethod.ToHex(0x12345678), ConvertMethod.ToHex(0x12345678L));
+            Assert.Equal(new[] { "41", "42", "0" }, ConvertMethod.SplitStringToStringArray("4142000", 2));
         }
 
         [Fact]

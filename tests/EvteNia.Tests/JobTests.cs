@@ -37,7 +37,11 @@ namespace EvteNia.Tests
                 Assert.Equal(new[] { "-2", "5", "-32768", "7" }, m.Texts("tb_tongdaogc0", "tb_tongdaogc1", "tb_tongdaogc2", "tb_tongdaogc3"));
 
                 m.Click("readDCLbtn7540");
-                Assert.Equal("65534", m.Text("tb7540_tongdaogc0"));
+                Assert.Equal("-2", m.Text("tb7540_tongdaogc0"));
+                m.Device.Input[33] = 0xFFF0;
+                m.Click("LreadDCLbtn7540");
+                Ui.Until(() => Ui.Text(m.Form, "tb7540_tongdaogc1") == "-16");
+                m.Click("LreadDCLbtn7540");
             }
         }
 

@@ -66,6 +66,15 @@ namespace EvteNia.Tests
                 Assert.Equal(new ushort[] { 0x08, 0x07, 0x09, 0x0F }, m.Device.Holding.Skip(200).Take(4).ToArray());
                 m.Click("readTongDaoTypebtn7540");
                 Assert.Equal("0～10V", m.Text("tb7540_typetongdao0"));
+                Ui.Post(() => Ui.Click(m.Form, "setTDValuebtn7540"));
+                Set7540Type again = Ui.WaitForm<Set7540Type>();
+                Ui.Run(() =>
+                {
+                    Assert.Equal("0～5V  0V~5V", Ui.Field<ComboBoxEx>(again, "cb_type2").Text);
+                    Assert.Equal("-10V～10V  -10V~10V", Ui.Field<ComboBoxEx>(again, "cb_type3").Text);
+                    Assert.Equal("0～1V  0V~1V", Ui.Field<ComboBoxEx>(again, "cb_type0").Items[3]);
+                    again.Close();
+                });
 
                 SetTypes<Set7504Type>(m, "setTDValuebtn7504", "0～1V");
                 Assert.Equal("Saved successfully！", Ui.Messages().Last());
