@@ -31,7 +31,6 @@ namespace EvteNia
                 // The baud rate is kept as its list index, the order NetRs232 uses.
                 Configuration.CheckAndWriteSeeting("ComPort", cb_port.Text.Trim());
                 Configuration.CheckAndWriteSeeting("ComBaudRate", cb_brate.SelectedIndex.ToString());
-                Configuration.reFreshConfig();
 
                 MessageBoxExs.Show("Saved successfully！");
             }
