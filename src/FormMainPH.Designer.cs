@@ -846,19 +846,19 @@ namespace EvteNia
             this.groupPanel36.SuspendLayout();
             this.groupPanel37.SuspendLayout();
             this.groupPanel32.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
-            this.InitializeComponentPart12();
-            this.InitializeComponentPart13();
-            this.InitializeComponentPart14();
+            this.InitializeTab7740();
+            this.InitializeTabs7740To7240();
+            this.InitializeTabs7240To7204();
+            this.InitializeTabs7204To7730Ex();
+            this.InitializeTabs7730ExTo7100();
+            this.InitializeTabs7100To7504();
+            this.InitializeTabs7504To7540();
+            this.InitializeTab7540();
+            this.InitializeTabs7540To7240Plus();
+            this.InitializeTabs7240PlusTo7230Ex();
+            this.InitializeTabs7230ExTo7530Ex();
+            this.InitializeTab7530ExAndToolBar();
+            this.InitializeConnectionStripAndWindow();
         }
     }
 }

@@ -9,10 +9,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Every control field must already be constructed, or these assignments throw.
-        /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeTabs7540To7240Plus()
         {
             this.groupPanel10.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.groupPanel10.Style.BorderTopWidth = 1;

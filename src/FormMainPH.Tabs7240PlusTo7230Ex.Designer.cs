@@ -7,10 +7,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Lays out the 7240+ tab panels, then starts tabControlPanel9's input-status group.
-        /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeTabs7240PlusTo7230Ex()
         {
             labelX149.BackgroundStyle.CornerType = eCornerType.Square;
             labelX149.Location = new Point(-2, 10);

@@ -9,11 +9,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Lays out the 7730Ex tab and the network panel. Channel 3 fields and the channel 4 flag
-        /// start hidden; MAC boxes take two characters.
-        /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeTabs7730ExTo7100()
         {
             this.readldBtn7730.AccessibleRole = AccessibleRole.PushButton;
             this.readldBtn7730.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;

@@ -2,7 +2,7 @@ namespace EvteNia
 {
     public partial class FormMainPH
     {
-        private void InitializeComponentPart2()
+        private void InitializeTab7740()
         {
             tabControlPanel6.SuspendLayout();
             groupPanel31.SuspendLayout();

@@ -11,10 +11,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
     {
-		/// <summary>
-		/// Lays out network, baud and channel panels; octets cap at 255, port at 65535.
-		/// </summary>
-		private void InitializeComponentPart7()
+		private void InitializeTabs7100To7504()
 		{
 			tb_MacAdd4.Location = new Point(298, 176);
 			tb_MacAdd4.MaxLength = 2;

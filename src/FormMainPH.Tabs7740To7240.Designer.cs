@@ -12,10 +12,7 @@ namespace EvteNia
 {
 	public partial class FormMainPH : Office2007Form
 	{
-		/// <summary>
-		/// Lays out baud, key, signal and input panels; groupPanel22 and groupPanel24 start hidden.
-		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeTabs7740To7240()
 		{
 			brateSetComDrop.Style = eDotNetBarStyle.StyleManagerControlled;
 			brateSetComDrop.TabIndex = 13;

@@ -8,10 +8,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Builds the 7204 and 7730 tabs; the 7730 channel 3 input boxes start hidden.
-        /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeTabs7204To7730Ex()
 		{
             this.groupPanel25.Style.BackColorSchemePart = eColorSchemePart.PanelBackground;
             this.groupPanel25.Style.BorderBottom = eStyleBorderType.Solid;

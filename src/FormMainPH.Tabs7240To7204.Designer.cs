@@ -7,7 +7,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : Office2007Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeTabs7240To7204()
         {
             this.groupPanel21.Style.BorderBottomWidth = 1;
             this.groupPanel21.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemPressedBorder;

@@ -10,7 +10,7 @@ namespace EvteNia
     
     partial class FormMainPH
     {
-        private void InitializeComponentPart8()
+        private void InitializeTabs7504To7540()
         {
             this.labelX196.TabIndex = 13;
             this.labelX196.Text = "Output proportional value";

@@ -13,11 +13,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
     {
-        /// <summary>
-        /// Lays out the 7530Ex tab, model toolbar and link panel; every control field must already
-        /// be constructed, and the scan-rate spinner allows 0–255 seconds.
-        /// </summary>
-        private void InitializeComponentPart13()
+        private void InitializeTab7530ExAndToolBar()
         {
             this.tb7530_tongdaogc1.Name = "tb7530_tongdaogc1";
             this.tb7530_tongdaogc1.PreventEnterBeep = true;

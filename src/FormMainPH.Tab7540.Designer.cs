@@ -10,11 +10,7 @@ namespace EvteNia
     using System.Windows.Forms;
     public partial class FormMainPH : Office2007Form
     {
-        /// <summary>
-        /// Lays out the channel panels; enable checkboxes are labelled Channel 1–4, value boxes
-        /// Channel 0–3.
-        /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeTab7540()
         {
             ((Control)this.groupPanel59).Controls.Add((Control)this.tb7540_biliVtongdao1);
             ((Control)this.groupPanel59).Controls.Add((Control)this.labelX189);

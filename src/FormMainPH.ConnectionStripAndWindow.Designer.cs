@@ -9,7 +9,7 @@ namespace EvteNia
 {
     partial class FormMainPH
     {
-        private void InitializeComponentPart14()
+        private void InitializeConnectionStripAndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMainPH));
             this.readDevInfobtn.Font = new System.Drawing.Font("Yu Gothic UI", 9F);

@@ -5,10 +5,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
     {
-        /// <summary>
-        /// Lays out the rest of the 7230Ex tab and the first groups of the 7530Ex tab.
-        /// </summary>
-        private void InitializeComponentPart12()
+        private void InitializeTabs7230ExTo7530Ex()
         {
             this.labelX130.TabIndex = 14;
             this.labelX130.Text = "Remark:Tick √ to indicate that\r\n the input is on status, otherwise \r\nthe input is in off status";
