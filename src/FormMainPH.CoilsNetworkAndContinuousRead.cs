@@ -580,7 +580,7 @@ namespace EvteNia
             {
                 return;
             }
-            tb_port.Value = (ushort)okValue[0];
+            tb_port.Value = okValue[0];
         }
 
         private void setPortBtn_Click(object sender, EventArgs e)

@@ -177,7 +177,7 @@ namespace EvteNia
         {
             // Reads 4 registers starting at 210; words 0..3 are the model name, the model number
             // and the two version parts used by showDevInfo.
-            return DoHelper.getReadValue((byte)Address, 210, (ushort)4, 2, ConnectType, isShowmessage, sendMaxNum);
+            return DoHelper.getReadValue((byte)Address, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace EvteNia
         /// </summary>
         private ushort[] getDevInfot(int Addresst, bool isShowmessage, int sendMaxNum)
         {
-            return DoHelper.getReadValue((byte)Addresst, 210, (ushort)4, 2, ConnectType, isShowmessage, sendMaxNum);
+            return DoHelper.getReadValue((byte)Addresst, 210, 4, 2, ConnectType, isShowmessage, sendMaxNum);
         }
 
         /// <summary>
