@@ -38,8 +38,8 @@ namespace EvteNia
             this.switchBtCOMNET.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.switchBtCOMNET.SwitchClickTogglesValue = true;
             this.switchBtCOMNET.TabIndex = 2;
-            this.switchBtCOMNET.ValueChanged += new System.EventHandler(this.switchButton1_ValueChanged);
-            this.switchBtCOMNET.Click += new System.EventHandler(this.switchButton1_Click);
+            this.switchBtCOMNET.ValueChanged += new System.EventHandler(this.switchBtCOMNET_ValueChanged);
+            this.switchBtCOMNET.Click += new System.EventHandler(this.switchBtCOMNET_Click);
             // 
             // netTCPClient1
             // 
@@ -137,8 +137,8 @@ namespace EvteNia
             this.Text = "Configuration management of isolated intelligent I/O modules(customer version)";
             this.TitleText = "Configuration management of isolated intelligent I/O modules(customer version)";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormMainPH_Closed);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.SizeChanged += new System.EventHandler(this.Form1_SizeChanged);
+            this.Load += new System.EventHandler(this.FormMainPH_Load);
+            this.SizeChanged += new System.EventHandler(this.FormMainPH_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.tabControlPanel1.ResumeLayout(false);

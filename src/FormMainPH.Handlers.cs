@@ -59,7 +59,7 @@ namespace EvteNia
         /// <summary>
         /// 加载事件
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormMainPH_Load(object sender, EventArgs e)
         {
             asc.Initialize(this);
         }
@@ -67,7 +67,7 @@ namespace EvteNia
         /// <summary>
         /// 改变大小时发生
         /// </summary>
-        private void Form1_SizeChanged(object sender, EventArgs e)
+        private void FormMainPH_SizeChanged(object sender, EventArgs e)
         {
             asc.ReSize(this);
         }
@@ -340,7 +340,7 @@ namespace EvteNia
         /// <summary>
         /// 切换
         /// </summary>
-        private void switchButton1_Click(object sender, EventArgs e)
+        private void switchBtCOMNET_Click(object sender, EventArgs e)
         {
             if (CheckLongRead()) return;
             base.OnClick(e);
@@ -349,7 +349,7 @@ namespace EvteNia
         /// <summary>
         /// 串口网口 切换
         /// </summary>
-        private void switchButton1_ValueChanged(object sender, EventArgs e)
+        private void switchBtCOMNET_ValueChanged(object sender, EventArgs e)
         {
             // ConnectType 2 means network and 1 means serial; it must stay in step with the
             // visible panel, since every helper call passes it.

@@ -59,7 +59,7 @@ namespace EvteNia.Units
             0,
             0,
             0});
-            this.nmServerPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+            this.nmServerPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nmServerPort_KeyPress);
             // 
             // bar1
             // 

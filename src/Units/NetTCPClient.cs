@@ -121,7 +121,7 @@ namespace EvteNia.Units
             nmServerPort.Enabled = !IsOpen;
 
         }
-        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void nmServerPort_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) reach the port box.
             if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)
