@@ -5,21 +5,7 @@ namespace EvteNia
 {
     public partial class FormMainPH : DevComponents.DotNetBar.Office2007Form
     {
-        /// <summary>
-        /// The fields of this form have no access modifier, so they are private to FormMainPH and
-        /// reachable from every part of this partial class but from no other type. None has an
-        /// initializer, so each holds null until it is assigned, and any member access before that
-        /// throws NullReferenceException. Because there are no initializers, the order of the
-        /// declarations below has no effect at run time. The file imports both System.Windows.Forms
-        /// and System.Timers, and both namespaces define a Timer class, so an unqualified Timer in
-        /// this file is ambiguous and does not compile. Every type here is written fully qualified,
-        /// so these fields depend on neither import.
-        /// </summary>
         EvteNia.Helper.ReadWriteHelper DoHelper;
-        /// <summary>
-        /// Both strings start as null, not as an empty string, so a test against "" alone misses
-        /// the unassigned state, while string.IsNullOrEmpty covers both.
-        /// </summary>
         string NameKey;                   //输入设备的名字
         string NoKey;                     //输入的设备的序列号
         DevComponents.DotNetBar.StyleManager styleManager1;
@@ -76,10 +62,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.SwitchButton switchBtCOMNET;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
         DevComponents.DotNetBar.LabelX labelX5;
-        /// <summary>
-        /// Controls without a model suffix, such as tb_tongdao0, readXHvalue and Exitbtn, form a
-        /// set of their own, apart from the suffixed sets declared further down.
-        /// </summary>
         DevComponents.DotNetBar.Controls.TextBoxX tb_tongdao3;
         DevComponents.DotNetBar.LabelX labelX4;
         DevComponents.DotNetBar.Controls.TextBoxX tb_tongdao2;
@@ -108,12 +90,6 @@ namespace EvteNia
         DevComponents.DotNetBar.ButtonX readDCLbtn;
         DevComponents.DotNetBar.ButtonX changeAddressBtn;
         DevComponents.DotNetBar.ButtonX changeBrateBtn;
-        /// <summary>
-        /// Nine ComboItem fields follow this drop-down, and the same count of nine follows each of
-        /// the nine suffixed brateSetComDrop fields. A ComboBoxEx reports SelectedIndex -1 when
-        /// nothing is selected. If these nine items are its entries, code that indexes by
-        /// SelectedIndex has to handle -1 as well as 0 to 8.
-        /// </summary>
         DevComponents.DotNetBar.Controls.ComboBoxEx brateSetComDrop;
         DevComponents.Editors.ComboItem comboItem7;
         DevComponents.Editors.ComboItem comboItem8;
@@ -136,12 +112,6 @@ namespace EvteNia
         DevComponents.DotNetBar.LabelX labelX20;
         DevComponents.DotNetBar.ButtonX readTongDaoTypebtn;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel6;
-        /// <summary>
-        /// These check boxes are numbered 1 to 4, while the text boxes of the same set, such as
-        /// tb_tongdao0 to tb_tongdao3, are numbered 0 to 3. A suffix taken from one naming run is
-        /// one off in the other. The same split holds in every model's cb…_tongdao and ck…Td
-        /// groups.
-        /// </summary>
         DevComponents.DotNetBar.Controls.CheckBoxX cb_tongdao4;
         DevComponents.DotNetBar.Controls.CheckBoxX cb_tongdao3;
         DevComponents.DotNetBar.Controls.CheckBoxX cb_tongdao2;
@@ -163,11 +133,6 @@ namespace EvteNia
         DevComponents.DotNetBar.ButtonX Exitbtn;
         DevComponents.DotNetBar.ButtonX Close7540Btn;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel13;
-        /// <summary>
-        /// From here on, each model's controls carry its number as a suffix. 7540 and 7504 differ
-        /// only in the order of their last two digits, so they are easy to mix up. 7240 and 7240P
-        /// are two separate sets, and a search for "7240" also hits every 7240P control.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX writeTongDaoCanbtn7540;
         DevComponents.DotNetBar.Controls.CheckBoxX cb7540_tongdao4;
         DevComponents.DotNetBar.Controls.CheckBoxX cb7540_tongdao3;
@@ -261,11 +226,6 @@ namespace EvteNia
         DevComponents.DotNetBar.ButtonX readTongDaoCanbtn7504;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel16;
         DevComponents.DotNetBar.LabelX labelX61;
-        /// <summary>
-        /// These boxes are spelled tongdaogcc, unlike the tongdaogc boxes of the other sets. A
-        /// search for "tongdaogc" matches both spellings, but a search for "tongdaogcc" finds only
-        /// these.
-        /// </summary>
         DevComponents.DotNetBar.Controls.TextBoxX tb7504_tongdaogcc3;
         DevComponents.DotNetBar.LabelX labelX62;
         DevComponents.DotNetBar.Controls.TextBoxX tb7504_tongdaogcc2;
@@ -286,10 +246,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.TextBoxX tb7504_typetongdao0;
         DevComponents.DotNetBar.LabelX labelX60;
         DevComponents.DotNetBar.ButtonX readTongDaoTypebtn7504;
-        /// <summary>
-        /// These four write buttons are declared among the 7504 controls but carry no model suffix.
-        /// There is one button per index, 0 to 3, rather than one button for the whole group.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX writeTongdao3CCBtn;
         DevComponents.DotNetBar.ButtonX writeTongdao2CCBtn;
         DevComponents.DotNetBar.ButtonX writeTongdao1CCBtn;
@@ -400,12 +356,6 @@ namespace EvteNia
         DevComponents.DotNetBar.ButtonX readTongDaoCanbtn7204;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel26;
         DevComponents.DotNetBar.LabelX labelX83;
-        /// <summary>
-        /// Each coil index from 0 to 3 has its own check box, an on button, an off button and two
-        /// symbol boxes, sb_coilN and sb_coilOFFN. Indexes start at 0 here, unlike the cb_tongdao
-        /// check boxes that start at 1. The sb_coilOFF fields are declared in the order 0, 3, 2, 1,
-        /// which has no meaning.
-        /// </summary>
         DevComponents.DotNetBar.Controls.CheckBoxX cb_coil3;
         DevComponents.DotNetBar.Controls.CheckBoxX cb_coil2;
         DevComponents.DotNetBar.Controls.CheckBoxX cb_coil1;
@@ -432,22 +382,10 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.SymbolBox sb_coilOFF2;
         DevComponents.DotNetBar.Controls.SymbolBox sb_coilOFF1;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel31;
-        /// <summary>
-        /// A WinForms NumericUpDown defaults to Minimum 0 and Maximum 100. Assigning a Value
-        /// outside Minimum..Maximum throws ArgumentOutOfRangeException. A TCP port runs from 0 to
-        /// 65535, so Maximum has to be raised before a port such as 502 can be shown. Value is a
-        /// decimal: (ushort)502m gives 502, while a decimal above 65535 makes the explicit
-        /// conversion throw OverflowException in any context.
-        /// </summary>
         System.Windows.Forms.NumericUpDown tb_port;
         DevComponents.DotNetBar.LabelX labelX85;
         DevComponents.DotNetBar.LabelX labelX84;
         DevComponents.DotNetBar.LabelX labelX87;
-        /// <summary>
-        /// There are six boxes, matching the six octets of a 48-bit MAC address. TextBoxX accepts
-        /// any text, so nothing in the control keeps a box to one byte. Parsed as hex, "1A" gives
-        /// 26, while "1G" does not parse and "100" gives 256, which does not fit in a byte.
-        /// </summary>
         DevComponents.DotNetBar.Controls.TextBoxX tb_MacAdd1;
         DevComponents.DotNetBar.LabelX labelX86;
         DevComponents.DotNetBar.ButtonX setIpBtn;
@@ -482,30 +420,14 @@ namespace EvteNia
         DevComponents.DotNetBar.LabelX labelX95;
         DevComponents.DotNetBar.LabelX labelX94;
         DevComponents.DotNetBar.Controls.TextBoxX tb_MacAdd2;
-        /// <summary>
-        /// Each L-prefixed read button sits beside the plain read button of the same group, as with
-        /// LreadXHvalue and readXHvalue or LreadDCLbtn and readDCLbtn. closeLongRead is declared
-        /// only once, with no model suffix.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX LreadXHvalue;
         DevComponents.DotNetBar.ButtonX closeLongRead;
         DevComponents.DotNetBar.LabelX labelX99;
-        /// <summary>
-        /// This control has the same default range of 0 to 100 as the other NumericUpDown fields,
-        /// and its Value is a decimal. Using it as a whole count needs an explicit conversion,
-        /// which truncates toward zero: (int)2.5m gives 2.
-        /// </summary>
         System.Windows.Forms.NumericUpDown intervalMud;
         DevComponents.DotNetBar.ButtonX LreadDCLbtn;
         DevComponents.DotNetBar.ButtonX LreadXHvalue7540;
         DevComponents.DotNetBar.ButtonX LreadCCLbtn7504;
         DevComponents.DotNetBar.ButtonX LreadDCLbtn7540;
-        /// <summary>
-        /// These four ComboItem fields stand in a block of their own, away from the runs of six and
-        /// nine declared next to the drop-downs. The comboItem numbers do not follow declaration
-        /// order: 65 to 73 come first, then 92 to 100, 83 to 91 and 74 to 82. A number alone
-        /// therefore does not show where an item is declared.
-        /// </summary>
         DevComponents.Editors.ComboItem comboItem61;
         DevComponents.Editors.ComboItem comboItem62;
         DevComponents.Editors.ComboItem comboItem63;
@@ -660,10 +582,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.CheckBoxX cb7730_tongdao2;
         DevComponents.DotNetBar.Controls.CheckBoxX cb7730_tongdao1;
         DevComponents.DotNetBar.ButtonX readTongDaoCanbtn7730;
-        /// <summary>
-        /// tabItem11 is declared here, apart from the tabItem and tabControlPanel pairs declared
-        /// earlier.
-        /// </summary>
         DevComponents.DotNetBar.TabItem tabItem11;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel56;
         DevComponents.DotNetBar.Controls.CheckBoxX ck7230_srTd4;
@@ -775,10 +693,6 @@ namespace EvteNia
         DevComponents.DotNetBar.LabelX labelX156;
         DevComponents.DotNetBar.ButtonX readAllVBtn7240P;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel49;
-        /// <summary>
-        /// The "All" check box and the four indexed boxes beside it are independent CheckBoxX
-        /// controls. Nothing in these declarations ties the state of one to the others.
-        /// </summary>
         DevComponents.DotNetBar.Controls.CheckBoxX cb7240P_CVAll;
         DevComponents.DotNetBar.ButtonX writeClearVbtn7240P;
         DevComponents.DotNetBar.Controls.CheckBoxX cb7240P_CVtongdao4;
@@ -793,10 +707,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.CheckBoxX cb7240P_tongdao1;
         DevComponents.DotNetBar.ButtonX readTongDaoCanbtn7240P;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel58;
-        /// <summary>
-        /// Both 7540 and 7504 each have three runs of four boxes: biliVtongdao, bilitongdao and
-        /// gbilitongdao. Each run is indexed 0 to 3.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX writebiliBtn7540;
         DevComponents.DotNetBar.ButtonX readbiliBtn7540;
         DevComponents.DotNetBar.Controls.GroupPanel groupPanel59;
@@ -828,10 +738,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.TextBoxX tb7504_biliVtongdao0;
         DevComponents.DotNetBar.LabelX labelX200;
         DevComponents.DotNetBar.ButtonX readBilivalue7504;
-        /// <summary>
-        /// SaveBtn has no suffix and belongs with the unsuffixed set. The nine buttons after it
-        /// carry a model suffix each, one per suffixed set.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX SaveBtn;
         DevComponents.DotNetBar.ButtonX saveBtn7240;
         DevComponents.DotNetBar.ButtonX saveBtn7204;
@@ -842,10 +748,6 @@ namespace EvteNia
         DevComponents.DotNetBar.ButtonX saveBtn7530;
         DevComponents.DotNetBar.ButtonX saveBtn7230;
         DevComponents.DotNetBar.ButtonX saveBtn7240P;
-        /// <summary>
-        /// These four per-index write buttons carry no model suffix. Only this one set is declared,
-        /// although both 7540 and 7504 have bilitongdao boxes.
-        /// </summary>
         DevComponents.DotNetBar.ButtonX writeTongdao3BLBtn;
         DevComponents.DotNetBar.ButtonX writeTongdao2BLBtn;
         DevComponents.DotNetBar.ButtonX writeTongdao1BLBtn;
@@ -882,10 +784,6 @@ namespace EvteNia
         DevComponents.DotNetBar.LabelX labelX205;
         DevComponents.DotNetBar.LabelX labelX204;
         DevComponents.DotNetBar.LabelX labelX203;
-        /// <summary>
-        /// tb_readldwd0 to tb_readldwd3 are a separate run of four boxes from tb_ldwd0 to tb_ldwd3.
-        /// The 7730 set repeats the same split with tb7730_ldwd and tb7730_readldwd.
-        /// </summary>
         DevComponents.DotNetBar.Controls.TextBoxX tb_readldwd3;
         DevComponents.DotNetBar.Controls.TextBoxX tb_readldwd2;
         DevComponents.DotNetBar.Controls.TextBoxX tb_readldwd1;
@@ -901,10 +799,6 @@ namespace EvteNia
         DevComponents.DotNetBar.Controls.TextBoxX tb7730_readldwd1;
         DevComponents.DotNetBar.Controls.TextBoxX tb7730_readldwd0;
         DevComponents.DotNetBar.ButtonX readldwdBtn7730;
-        /// <summary>
-        /// These labels are declared apart from the groups whose neighbours share their numbers. A
-        /// labelX number says nothing about which group a label belongs to.
-        /// </summary>
         DevComponents.DotNetBar.LabelX labelX7;
         DevComponents.DotNetBar.LabelX labelX8;
         DevComponents.DotNetBar.LabelX labelX9;

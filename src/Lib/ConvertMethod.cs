@@ -887,9 +887,9 @@ namespace EvteNia.Lib
         /// </summary>
         /// <param name="d">值</param>
         /// <param name="n">位数</param>
-        public static double foo(double d, int n)
+        public static double RoundToSignificantDigits(double d, int n)
         {
-            // Rounds to n significant digits. foo(0.012345, 2) gives 0.012, and foo(1234.5, 2)
+            // Rounds to n significant digits: (0.012345, 2) gives 0.012, and (1234.5, 2)
             // gives 1200.
             if (d == 0)
                 return 0;
