@@ -26,7 +26,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J3_NetworkConnectReadsTheModuleAndUnansweredAddressFails()
+        public void NetworkConnectReadsTheModuleAndUnansweredAddressFails()
         {
             using (Module m = new Module(0x7540))
             {
@@ -45,7 +45,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J2_SerialConnectReadsTheModuleAndDisconnects()
+        public void SerialConnectReadsTheModuleAndDisconnects()
         {
             using (Module m = new Module(0x7240, 0x4001, serial: true))
             {
@@ -61,7 +61,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J19_SerialDefaultsSavedInTheDialogAreThePanelsAtTheNextStart()
+        public void SerialDefaultsSavedInTheDialogAreThePanelsAtTheNextStart()
         {
             using (new Settings())
             using (Module m = new Module(0x7740))

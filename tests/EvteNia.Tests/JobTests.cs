@@ -25,7 +25,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J7_SignalValuesAndQuantities()
+        public void SignalValuesAndQuantities()
         {
             using (Module m = Connected(0x7740))
             {
@@ -46,7 +46,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J8_ContinuousReadFollowsTheModuleUntilTurnedOff()
+        public void ContinuousReadFollowsTheModuleUntilTurnedOff()
         {
             using (Module m = Connected(0x7730))
             {
@@ -73,7 +73,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J9_KeysAndBaudRateAreReadAndTheAddressChanges()
+        public void KeysAndBaudRateAreReadAndTheAddressChanges()
         {
             using (Module m = Connected(0x7740))
             {
@@ -94,7 +94,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J9_ChangeAddressRefusesCancelEmptyKeysBadAddressAndWrongKeys()
+        public void ChangeAddressRefusesCancelEmptyKeysBadAddressAndWrongKeys()
         {
             using (Module m = Connected(0x7204))
             {
@@ -111,7 +111,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J9_7100ChangesItsAddressOneRegisterAtATime()
+        public void Model7100ChangesItsAddressOneRegisterAtATime()
         {
             using (Module m = Connected(0x7100))
             {
@@ -123,7 +123,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J9_BaudRateChangeOverTheSerialLineReopensThePort()
+        public void BaudRateChangeOverTheSerialLineReopensThePort()
         {
             using (Module m = new Module(0x7540, serial: true))
             {
@@ -145,7 +145,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J10_SaveSettingsStoresWithTheKeysAndChecksThem()
+        public void SaveSettingsStoresWithTheKeysAndChecksThem()
         {
             using (Module m = Connected(0x7100))
             {
@@ -162,7 +162,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J12_ChannelAndColdJunctionEnable()
+        public void ChannelAndColdJunctionEnable()
         {
             using (Module m = Connected(0x7540))
             {
@@ -184,7 +184,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J13_ColdJunctionTemperatureNegativeValuesToo()
+        public void ColdJunctionTemperatureNegativeValuesToo()
         {
             using (Module m = Connected(0x7740))
             {
@@ -211,7 +211,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J14_ProportionalValuesAndOutputQuantities()
+        public void ProportionalValuesAndOutputQuantities()
         {
             using (Module m = Connected(0x7504))
             {
@@ -241,7 +241,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J15_CoilsStatusOnAndOff()
+        public void CoilsStatusOnAndOff()
         {
             using (Module m = Connected(0x7204))
             {
@@ -258,7 +258,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J16_ModuleNetworkSettings()
+        public void ModuleNetworkSettings()
         {
             using (Module m = Connected(0x7100))
             {
@@ -288,7 +288,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J17_InputAlarmAndShortOpenEnable()
+        public void InputAlarmAndShortOpenEnable()
         {
             using (Module m = Connected(0x7240))
             {
@@ -309,7 +309,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J18_7240PlusCounters()
+        public void Model7240PlusCounters()
         {
             using (Module m = Connected(0x7240, 0x4001))
             {
@@ -339,7 +339,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void Part12_7230ExTab()
+        public void Tab7230ExInputsChannelsAndSettings()
         {
             using (Module m = Connected(0x7230))
             {
@@ -360,7 +360,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void Part12_7530ExTab()
+        public void Tab7530ExQuantitiesTypesAndChannels()
         {
             using (Module m = Connected(0x7530))
             {

@@ -9,7 +9,7 @@ namespace EvteNia.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void J1_WindowOpensWithModelListAndFirstTab()
+        public void WindowOpensWithModelListAndFirstTab()
         {
             using (Module m = new Module(0x7740))
             {
@@ -28,7 +28,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J4_GetProductInfoReadsIdentityAndAddressFallsBackToOne()
+        public void GetProductInfoReadsIdentityAndAddressFallsBackToOne()
         {
             using (Module m = new Module(0x7540, 0x0002))
             {
@@ -47,7 +47,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J5_ChoosingAModelShowsOnlyItsTab()
+        public void ChoosingAModelShowsOnlyItsTab()
         {
             using (Module m = new Module(0x7740))
             {
@@ -64,7 +64,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J20_NetworkDefaultsSavedInTheDialogReachTheNetworkPanel()
+        public void NetworkDefaultsSavedInTheDialogReachTheNetworkPanel()
         {
             using (new Settings())
             using (Module m = new Module(0x7740))

@@ -7,7 +7,7 @@ namespace EvteNia.Tests
     public class SearchTests
     {
         [Fact]
-        public void J6_SearchFindsTheModuleAndMakesItTheCurrentOne()
+        public void SearchFindsTheModuleAndMakesItTheCurrentOne()
         {
             using (Module m = new Module(0x7740, address: 7))
             {
@@ -36,7 +36,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J6_SearchNeedsAnOpenConnection()
+        public void SearchNeedsAnOpenConnection()
         {
             using (Module m = new Module(0x7740))
             {

@@ -26,7 +26,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J11_7740TableTypesAreWrittenStoredAndReadBack()
+        public void SignalType7740TableTypesAreWrittenStoredAndReadBack()
         {
             using (Module m = new Module(0x7740))
             {
@@ -52,7 +52,7 @@ namespace EvteNia.Tests
         }
 
         [Fact]
-        public void J11_7540TableServes7540And7504()
+        public void SignalType7540TableServes7540And7504()
         {
             using (Module m = new Module(0x7540))
             {
