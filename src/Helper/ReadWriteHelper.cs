@@ -868,9 +868,7 @@ namespace EvteNia.Helper
         /// <returns></returns>
         public ushort[] readTongDaoTypeT(int DevType, int Address, int ConnectType)
         {
-            ushort[] d = getReadValue((byte)Address, 200, 4, 2, ConnectType, true, 2);
-
-            return d;
+            return getReadValue((byte)Address, 200, 4, 2, ConnectType, true, 2);
         }
 
         /// <summary>

@@ -34,7 +34,6 @@ namespace EvteNia.Lib
         /// </summary>
         public static string getSetting(string key)
         {
-            string ProcessName = Configuration.ProcessName;
             return getSetting(ProcessName + ".exe", key);
         }
 
@@ -47,8 +46,7 @@ namespace EvteNia.Lib
             System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(fileName);
             // The key must already exist. For a missing key the indexer yields null, and reading
             // Value then throws.
-            string value = config.AppSettings.Settings[key].Value;
-            return value;
+            return config.AppSettings.Settings[key].Value;
         }
 
 
@@ -59,7 +57,7 @@ namespace EvteNia.Lib
         {
             System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(fileName);
             // As in getSetting, the key must already exist before it can be updated.
-            string value = config.AppSettings.Settings[key].Value = newValue;
+            config.AppSettings.Settings[key].Value = newValue;
             config.Save();
             return true;
         }
@@ -112,14 +110,12 @@ namespace EvteNia.Lib
 
         public static void WriteSeeting(string key, bool hasConfig, string value)
         {
-            string ProcessName = Configuration.ProcessName;
-
             try
             {
                 if (!hasConfig)
-                    addSetting(ProcessName + ".exe", key, value.ToString());
+                    addSetting(ProcessName + ".exe", key, value);
                 else
-                    updateSeeting(ProcessName + ".exe", key, value.ToString());
+                    updateSeeting(ProcessName + ".exe", key, value);
                 reFreshConfig();
             }
             catch (Exception ex)

@@ -781,8 +781,7 @@ namespace EvteNia.Lib
             {
                 bs[i] = Convert.ToByte(strs[i], 16);
             }
-            string s = Encoding.ASCII.GetString(bs);
-            return s;
+            return Encoding.ASCII.GetString(bs);
         }
 
         /// <summary>
